@@ -929,13 +929,13 @@ public partial class GameManager : MonoBehaviour {
     // From here on, some coins are placed with no chance roll. They appear on every pass unless
     // the coin pool is already empty, and an empty pool at this point still stops everything
     // above.
-    GameObject coin3 = ObjectPooling.current.GetPooledObject();
-    if (coin3 == null) { return; }
+    GameObject coin3Right = ObjectPooling.current.GetPooledObject();
+    if (coin3Right == null) { return; }
     // Right lanes only, at 762 to 769 above posCoin. This is the same height window as the
     // optional left-lane coin just above.
-    Vector2 spawnPos3 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + Random.Range(762, 770));
-    coin3.transform.position = spawnPos3;
-    coin3.SetActive(true);
+    Vector2 spawnPos3Right = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + Random.Range(762, 770));
+    coin3Right.transform.position = spawnPos3Right;
+    coin3Right.SetActive(true);
     GameObject coin5 = ObjectPooling.current.GetPooledObject();
     if (coin5 == null) { return; }
     // Any of the four lanes, at 771 to 777 above posCoin.

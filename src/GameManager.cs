@@ -1,6 +1,12 @@
 using UnityEngine;
 
 public partial class GameManager : MonoBehaviour {
+	public float posBox;
+	public float posBom_1;
+	public float posBom_2;
+	public float posWood;
+	public float posCoin;
+	float[] positionCoin;
 
 
 	/// <summary>
