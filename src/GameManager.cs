@@ -8,6 +8,26 @@ public partial class GameManager : MonoBehaviour {
 	public float posCoin;
 	float[] positionCoin;
 
+	// Unity calls Start once when the scene begins: lay out one of the four stretches.
+	void Start()
+	{
+		switch(Random.Range(0,4))
+		{
+			case 0:
+				SpawnObstance();
+				break;
+			case 1:
+				SpawnObstance1();
+				break;
+			case 2:
+				SpawnObstance2();
+				break;
+			case 3:
+				SpawnObstance3();
+				break;
+		}
+	}
+
 
 	/// <summary>
 	/// Lays out one fixed stretch of obstacles and coins above the current spawn heights. Every
