@@ -3,17 +3,19 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
+// Each test builds the example's scene.
 public class CourseTests
 {
 	[Fact]
 	public void StartLaysOutAStretchAboveTheBases()
 	{
-		Scene scene = new Scene(0, 100);
+		Scene scene = new Scene(100, 0);
+		scene.Awake();
 		scene.Start();
 
 		List<GameObject> placed = scene.Placed();
 		Assert.NotEmpty(placed);
-		Assert.All(Scene.Active(scene.pooling.coinPool), coin => Assert.Contains(coin.transform.position.x, new[] { -4f, -1.5f, 1.5f, 4f }));
+		Assert.All(scene.pooling.coinPool.Where(coin => coin.activeInHierarchy), coin => Assert.Contains(coin.transform.position.x, new[] { -4f, -1.5f, 1.5f, 4f }));
 		Assert.All(placed, obj => Assert.True(obj.transform.position.y >= 0 && obj.transform.position.y < 1000));
 	}
 
@@ -24,7 +26,8 @@ public class CourseTests
 	[InlineData("SpawnObstance3")]
 	public void EachLayoutMethodPlacesAWholeStretchFromItsBases(string method)
 	{
-		Scene scene = new Scene(500, 100);
+		Scene scene = new Scene(100, 500);
+		scene.Awake();
 		scene.managerHost.SendMessage(method);
 
 		List<float> heights = scene.Placed().Select(obj => obj.transform.position.y).ToList();
@@ -35,10 +38,12 @@ public class CourseTests
 	[Fact]
 	public void AShortCoinPoolEndsTheStretchEarly()
 	{
-		Scene scene = new Scene(500, 1);
+		Scene scene = new Scene(100, 500);
+		scene.pooling.coinAmount = 1;
+		scene.Awake();
 		scene.Start();
 
-		Assert.Single(Scene.Active(scene.pooling.coinPool));
+		Assert.Single(scene.pooling.coinPool, coin => coin.activeInHierarchy);
 		Assert.All(scene.Placed(), obj => Assert.True(obj.transform.position.y < 1400));
 	}
 }

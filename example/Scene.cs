@@ -2,15 +2,16 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-// Builds the scene the way the example does: a GameObject with ObjectPooling, its five prefabs
-// and amounts set, a GameObject with GameManager, its five bases set, then Awake to both.
-class Scene
+// The scene as Unity loads it: a GameObject with ObjectPooling, given five inactive prefabs
+// (Coin, Box, Bomb, Bomb2 and Wood, for pools 1 to 5) and their amounts, and a GameObject with
+// GameManager, its five bases set. The example and the tests both build it here.
+public class Scene
 {
-	public readonly ObjectPooling pooling;
 	public readonly GameObject poolHost = new GameObject("ObjectPooling");
 	public readonly GameObject managerHost = new GameObject("GameManager");
+	public readonly ObjectPooling pooling;
 
-	public Scene(float height, int coinAmount)
+	public Scene(int amount, float height)
 	{
 		pooling = poolHost.AddComponent<ObjectPooling>();
 		pooling.coinPrefab = Prefab("Coin");
@@ -18,11 +19,11 @@ class Scene
 		pooling.bombPrefab = Prefab("Bomb");
 		pooling.bomb2Prefab = Prefab("Bomb2");
 		pooling.woodPrefab = Prefab("Wood");
-		pooling.coinAmount = coinAmount;
-		pooling.boxAmount = 100;
-		pooling.bombAmount = 100;
-		pooling.bomb2Amount = 100;
-		pooling.woodAmount = 100;
+		pooling.coinAmount = amount;
+		pooling.boxAmount = amount;
+		pooling.bombAmount = amount;
+		pooling.bomb2Amount = amount;
+		pooling.woodAmount = amount;
 
 		GameManager manager = managerHost.AddComponent<GameManager>();
 		manager.posBox = height;
@@ -30,7 +31,10 @@ class Scene
 		manager.posBom_2 = height;
 		manager.posWood = height;
 		manager.posCoin = height;
+	}
 
+	public void Awake()
+	{
 		poolHost.SendMessage("Awake");
 		managerHost.SendMessage("Awake");
 	}
@@ -41,14 +45,14 @@ class Scene
 		managerHost.SendMessage("Start");
 	}
 
-	public static List<GameObject> Active(List<GameObject> pool)
-	{
-		return pool.Where(obj => obj.activeInHierarchy).ToList();
-	}
-
+	// The active objects of the five pools, sorted by height.
 	public List<GameObject> Placed()
 	{
-		return Active(new[] { pooling.coinPool, pooling.boxPool, pooling.bombPool, pooling.bomb2Pool, pooling.woodPool }.SelectMany(pool => pool).ToList());
+		return new[] { pooling.coinPool, pooling.boxPool, pooling.bombPool, pooling.bomb2Pool, pooling.woodPool }
+			.SelectMany(pool => pool)
+			.Where(obj => obj.activeInHierarchy)
+			.OrderBy(obj => obj.transform.position.y)
+			.ToList();
 	}
 
 	static GameObject Prefab(string name)
