@@ -1183,7 +1183,7 @@ public partial class GameManager : MonoBehaviour {
 
     GameObject coin44 = ObjectPooling.current.GetPooledObject();
     if (coin44 == null) { return; }
-    Vector2 spawnPos44 = new Vector2(positionCoin[Random.Range(0, positionCoin.Length - 2)], posCoin + Random.Range(186, 190));
+    Vector2 spawnPos44 = new Vector2(positionCoin[Random.Range(0, positionCoin.Length - 2)], posCoin + Random.Range(936, 940));
     coin44.transform.position = spawnPos44;
     coin44.SetActive(true);
 

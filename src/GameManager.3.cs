@@ -1325,7 +1325,7 @@ public partial class GameManager : MonoBehaviour
             {
                 return;
             }
-            coin71.transform.position = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + Random.Range(893, 845));
+            coin71.transform.position = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + Random.Range(893, 915));
             coin71.SetActive(true);
         }
 

@@ -827,11 +827,9 @@ public partial class GameManager : MonoBehaviour {
 		spike42.transform.position = posispike42;
 		spike42.SetActive(true);
 
-		// posBox + 490 sits far below its neighbours at 720 to 770. Since the offsets here are
-		// fixed, this object lands in the middle of the earlier stretch near the 490 row.
 		GameObject spike43 = ObjectPooling.current.GetPooledObject2();
 		if (spike43 == null) return;
-		Vector2 posispike43 = new Vector2(-4.5f, posBox + 490f);
+		Vector2 posispike43 = new Vector2(-4.5f, posBox + 740f);
 		spike43.transform.position = posispike43;
 		spike43.SetActive(true);
 

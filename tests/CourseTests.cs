@@ -36,6 +36,18 @@ public class CourseTests
 	}
 
 	[Fact]
+	public void SpawnObstance3PutsABoxOnEveryRowOfItsRunFrom720To770()
+	{
+		Scene scene = new Scene(100, 0);
+		scene.Awake();
+		scene.managerHost.SendMessage("SpawnObstance3");
+
+		List<float> rows = scene.pooling.boxPool.Where(box => box.activeInHierarchy && box.transform.position.y >= 720 && box.transform.position.y <= 770)
+			.Select(box => box.transform.position.y).OrderBy(y => y).ToList();
+		Assert.Equal(new[] { 720f, 730f, 740f, 750f, 760f, 770f }, rows);
+	}
+
+	[Fact]
 	public void AShortCoinPoolEndsTheStretchEarly()
 	{
 		Scene scene = new Scene(100, 500);
