@@ -9,19 +9,10 @@ public class PoolTests
 	[Fact]
 	public void GettersHandOutInactiveObjectsOfTheirOwnPoolUntilItRunsDry()
 	{
-		GameObject host = new GameObject("ObjectPooling");
-		ObjectPooling pooling = host.AddComponent<ObjectPooling>();
-		pooling.coinPrefab = new GameObject("Coin");
-		pooling.boxPrefab = new GameObject("Box");
-		pooling.bombPrefab = new GameObject("Bomb");
-		pooling.bomb2Prefab = new GameObject("Bomb2");
-		pooling.woodPrefab = new GameObject("Wood");
+		Scene scene = new Scene(1, 0);
+		ObjectPooling pooling = scene.pooling;
 		pooling.coinAmount = 2;
-		pooling.boxAmount = 1;
-		pooling.bombAmount = 1;
-		pooling.bomb2Amount = 1;
-		pooling.woodAmount = 1;
-		host.SendMessage("Awake");
+		scene.poolHost.SendMessage("Awake");
 
 		Assert.Same(pooling, ObjectPooling.current);
 		Assert.Same(pooling.boxPool[0], pooling.GetPooledObject2());
