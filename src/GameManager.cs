@@ -609,9 +609,8 @@ public partial class GameManager : MonoBehaviour {
 
 
 		// From here the objects interleave: pool-2 boxes on the left at posBox+470 up to +520, and
-		// pool-3 or pool-4 objects on the right at posBom_1 with the same offsets. Their variable
-		// names say "box" but they come from the bomb pools. The left and right sides only line up
-		// when posBox and posBom_1 are equal.
+		// pool-3 or pool-4 bombs on the right at posBom_1 with the same offsets. The left and right
+		// sides only line up when posBox and posBom_1 are equal.
 		GameObject Bomb1234=ObjectPooling.current.GetPooledObject3();
 		if(Bomb1234==null)return;
 		Vector2 posBomb1234=new Vector2(4.5f,posBom_1+470);
@@ -626,11 +625,11 @@ public partial class GameManager : MonoBehaviour {
 		box6789.SetActive(true);
 
 
-		GameObject box47=ObjectPooling.current.GetPooledObject4();
-		if(box47==null)return;
-		Vector2 posbox47=new Vector2(1.5f,posBom_1+480);
-		box47.transform.position=posbox47;
-		box47.SetActive(true);
+		GameObject Bomb480=ObjectPooling.current.GetPooledObject4();
+		if(Bomb480==null)return;
+		Vector2 posBomb480=new Vector2(1.5f,posBom_1+480);
+		Bomb480.transform.position=posBomb480;
+		Bomb480.SetActive(true);
 
 		GameObject box76s=ObjectPooling.current.GetPooledObject2();
 		if(box76s==null)return;
@@ -639,11 +638,11 @@ public partial class GameManager : MonoBehaviour {
 		box76s.SetActive(true);
 
 
-		GameObject box46=ObjectPooling.current.GetPooledObject3();
-		if(box46==null)return;
-		Vector2 posbox4s6=new Vector2(4.5f,posBom_1+490);
-		box46.transform.position=posbox4s6;
-		box46.SetActive(true);
+		GameObject Bomb490=ObjectPooling.current.GetPooledObject3();
+		if(Bomb490==null)return;
+		Vector2 posBomb490=new Vector2(4.5f,posBom_1+490);
+		Bomb490.transform.position=posBomb490;
+		Bomb490.SetActive(true);
 
 		
 		GameObject box67=ObjectPooling.current.GetPooledObject2();
@@ -654,11 +653,11 @@ public partial class GameManager : MonoBehaviour {
 
 
 
-		GameObject box5=ObjectPooling.current.GetPooledObject4();
-		if(box5==null)return;
-		Vector2 posbox4=new Vector2(1.5f,posBom_1+500);
-		box5.transform.position=posbox4;
-		box5.SetActive(true);
+		GameObject Bomb500=ObjectPooling.current.GetPooledObject4();
+		if(Bomb500==null)return;
+		Vector2 posBomb500=new Vector2(1.5f,posBom_1+500);
+		Bomb500.transform.position=posBomb500;
+		Bomb500.SetActive(true);
 
 
 
@@ -669,11 +668,11 @@ public partial class GameManager : MonoBehaviour {
 		box68.SetActive(true);
 
 
-		GameObject box456=ObjectPooling.current.GetPooledObject3();
-		if(box456==null)return;
-		Vector2 posbox4s6f=new Vector2(4.5f,posBom_1+510);
-		box456.transform.position=posbox4s6f;
-		box456.SetActive(true);
+		GameObject Bomb510=ObjectPooling.current.GetPooledObject3();
+		if(Bomb510==null)return;
+		Vector2 posBomb510=new Vector2(4.5f,posBom_1+510);
+		Bomb510.transform.position=posBomb510;
+		Bomb510.SetActive(true);
 
 		
 		GameObject box78=ObjectPooling.current.GetPooledObject2();
@@ -684,11 +683,11 @@ public partial class GameManager : MonoBehaviour {
 
 
 
-		GameObject box58=ObjectPooling.current.GetPooledObject4();
-		if(box58==null)return;
-		Vector2 posbox4fgh=new Vector2(1.5f,posBom_1+520);
-		box58.transform.position=posbox4fgh;
-		box58.SetActive(true);
+		GameObject Bomb520=ObjectPooling.current.GetPooledObject4();
+		if(Bomb520==null)return;
+		Vector2 posBomb520=new Vector2(1.5f,posBom_1+520);
+		Bomb520.transform.position=posBomb520;
+		Bomb520.SetActive(true);
 
 		if(Random.Range(1,100)<50)
 		{	
@@ -812,11 +811,11 @@ public partial class GameManager : MonoBehaviour {
 		}
 
 
-		GameObject box457=ObjectPooling.current.GetPooledObject3();
-		if(box457==null)return;
-		Vector2 posbox4s67=new Vector2(4.5f,posBom_1+660);
-		box457.transform.position=posbox4s67;
-		box457.SetActive(true);
+		GameObject Bomb660=ObjectPooling.current.GetPooledObject3();
+		if(Bomb660==null)return;
+		Vector2 posBomb660=new Vector2(4.5f,posBom_1+660);
+		Bomb660.transform.position=posBomb660;
+		Bomb660.SetActive(true);
 
 				if(Random.Range(1,100)<70)
 		{	
@@ -829,11 +828,11 @@ public partial class GameManager : MonoBehaviour {
 		}
 
 
-		GameObject bowj=ObjectPooling.current.GetPooledObject3();
-		if(bowj==null)return;
-		Vector2 posbown=new Vector2(4.5f,posBom_1+680);
-		bowj.transform.position=posbown;
-		bowj.SetActive(true);
+		GameObject Bomb680=ObjectPooling.current.GetPooledObject3();
+		if(Bomb680==null)return;
+		Vector2 posBomb680=new Vector2(4.5f,posBom_1+680);
+		Bomb680.transform.position=posBomb680;
+		Bomb680.SetActive(true);
 
 
 
@@ -1179,19 +1178,19 @@ public partial class GameManager : MonoBehaviour {
 
 		
 		// Two pool-3 objects, both from posBom_1, at +870 on the right and +880 on the left.
-		GameObject box456789=ObjectPooling.current.GetPooledObject3();
-		if(box456789==null)return;
-		Vector2 posbox912=new Vector2(4.5f,posBom_1+870);
-		box456789.transform.position=posbox912;
-		box456789.SetActive(true);
+		GameObject Bomb870=ObjectPooling.current.GetPooledObject3();
+		if(Bomb870==null)return;
+		Vector2 posBomb870=new Vector2(4.5f,posBom_1+870);
+		Bomb870.transform.position=posBomb870;
+		Bomb870.SetActive(true);
 		
 		
 		
-		GameObject box456a=ObjectPooling.current.GetPooledObject3();
-		if(box456a==null)return;
-		Vector2 posbox56=new Vector2(-4.5f,posBom_1+880);
-		box456a.transform.position=posbox56;
-		box456a.SetActive(true);
+		GameObject Bomb880=ObjectPooling.current.GetPooledObject3();
+		if(Bomb880==null)return;
+		Vector2 posBomb880=new Vector2(-4.5f,posBom_1+880);
+		Bomb880.transform.position=posBomb880;
+		Bomb880.SetActive(true);
 		
 
 		GameObject box4567=ObjectPooling.current.GetPooledObject5();
@@ -1251,11 +1250,11 @@ public partial class GameManager : MonoBehaviour {
 
 
 
-		GameObject box4567e=ObjectPooling.current.GetPooledObject4();
-		if(box4567e==null)return;
-		Vector2 posbox457e=new Vector2(-1.5f,posBom_1+930);
-		box4567e.transform.position=posbox457e;
-		box4567e.SetActive(true);
+		GameObject Bomb930=ObjectPooling.current.GetPooledObject4();
+		if(Bomb930==null)return;
+		Vector2 posBomb930=new Vector2(-1.5f,posBom_1+930);
+		Bomb930.transform.position=posBomb930;
+		Bomb930.SetActive(true);
 		
 		
 		
@@ -1268,10 +1267,10 @@ public partial class GameManager : MonoBehaviour {
 		// This is the last placement, at posBom_1+950. If every pool lasts, the stretch reaches
 		// roughly 950 units above its bases. The method does not move any of the base fields
 		// itself.
-		GameObject box4vvv56t7=ObjectPooling.current.GetPooledObject4();
-		if(box4vvv56t7==null)return;
-		Vector2 posbox4vvv56=new Vector2(-4.5f,posBom_1+950);
-		box4vvv56t7.transform.position=posbox4vvv56;
-		box4vvv56t7.SetActive(true);
+		GameObject Bomb950=ObjectPooling.current.GetPooledObject4();
+		if(Bomb950==null)return;
+		Vector2 posBomb950=new Vector2(-4.5f,posBom_1+950);
+		Bomb950.transform.position=posBomb950;
+		Bomb950.SetActive(true);
 	}
 }
