@@ -732,11 +732,11 @@ public partial class GameManager : MonoBehaviour {
 		Coin26c.transform.position=posCoin26c;
 		Coin26c.SetActive(true);
 
-		GameObject Coin2dâ=ObjectPooling.current.GetPooledObject();
-		if(Coin2dâ==null)return;
-		Vector2 posCoin2dâ=new Vector2(positionCoin[nnn2],posCoin+yyy2+12);
-		Coin2dâ.transform.position=posCoin2dâ;
-		Coin2dâ.SetActive(true);
+		GameObject Coin26d=ObjectPooling.current.GetPooledObject();
+		if(Coin26d==null)return;
+		Vector2 posCoin26d=new Vector2(positionCoin[nnn2],posCoin+yyy2+12);
+		Coin26d.transform.position=posCoin26d;
+		Coin26d.SetActive(true);
 
 		}
 
@@ -836,13 +836,11 @@ public partial class GameManager : MonoBehaviour {
 
 
 
-		// Despite the variable name, this object comes from pool 5, the same pool as the log
-		// placements around it.
-		GameObject boxkkk=ObjectPooling.current.GetPooledObject5();
-		if(boxkkk==null)return;
-		Vector2 posboxkkk=new Vector2(3,posWood+690);
-		boxkkk.transform.position=posboxkkk;
-		boxkkk.SetActive(true);
+		GameObject mamie10=ObjectPooling.current.GetPooledObject5();
+		if(mamie10==null)return;
+		Vector2 posmamie10=new Vector2(3,posWood+690);
+		mamie10.transform.position=posmamie10;
+		mamie10.SetActive(true);
 		
 		
 		
@@ -870,20 +868,20 @@ public partial class GameManager : MonoBehaviour {
 		
 		
 		
-		GameObject booiu=ObjectPooling.current.GetPooledObject5();
-		if(booiu==null)return;
-		Vector2 poskkk=new Vector2(-3,posWood+710);
-		booiu.transform.position=poskkk;
-		booiu.SetActive(true);
+		GameObject mamie11=ObjectPooling.current.GetPooledObject5();
+		if(mamie11==null)return;
+		Vector2 posmamie11=new Vector2(-3,posWood+710);
+		mamie11.transform.position=posmamie11;
+		mamie11.SetActive(true);
 		
 		
 		// This object sits only 3 units above the one before it, and in the opposite x position of
 		// -3 against 3, so the two form a staggered pair.
-		GameObject boykkk=ObjectPooling.current.GetPooledObject5();
-		if(boykkk==null)return;
-		Vector2 posouob=new Vector2(3,posWood+713);
-		boykkk.transform.position=posouob;
-		boykkk.SetActive(true);
+		GameObject mamie12=ObjectPooling.current.GetPooledObject5();
+		if(mamie12==null)return;
+		Vector2 posmamie12=new Vector2(3,posWood+713);
+		mamie12.transform.position=posmamie12;
+		mamie12.SetActive(true);
 		
 		
 	
@@ -910,18 +908,18 @@ public partial class GameManager : MonoBehaviour {
 
 		
 		
-		GameObject hg=ObjectPooling.current.GetPooledObject5();
-		if(hg==null)return;
-		Vector2 posdf=new Vector2(-3,posWood+730);
-		hg.transform.position=posdf;
-		hg.SetActive(true);
+		GameObject mamie13=ObjectPooling.current.GetPooledObject5();
+		if(mamie13==null)return;
+		Vector2 posmamie13=new Vector2(-3,posWood+730);
+		mamie13.transform.position=posmamie13;
+		mamie13.SetActive(true);
 		
 		
-		GameObject bthj=ObjectPooling.current.GetPooledObject5();
-		if(bthj==null)return;
-		Vector2 postg=new Vector2(3,posWood+733);
-		bthj.transform.position=postg;
-		bthj.SetActive(true);
+		GameObject mamie14=ObjectPooling.current.GetPooledObject5();
+		if(mamie14==null)return;
+		Vector2 posmamie14=new Vector2(3,posWood+733);
+		mamie14.transform.position=posmamie14;
+		mamie14.SetActive(true);
 
 
 
@@ -954,18 +952,18 @@ public partial class GameManager : MonoBehaviour {
 		
 		// These two come from the same pool and have the same offset, +750, at x = 3 and x = -3.
 		// They share one height only because they use the same base, posWood.
-		GameObject fdr=ObjectPooling.current.GetPooledObject5();
-		if(fdr==null)return;
-		Vector2 poshjtg=new Vector2(3,posWood+750);
-		fdr.transform.position=poshjtg;
-		fdr.SetActive(true);
+		GameObject mamie15=ObjectPooling.current.GetPooledObject5();
+		if(mamie15==null)return;
+		Vector2 posmamie15=new Vector2(3,posWood+750);
+		mamie15.transform.position=posmamie15;
+		mamie15.SetActive(true);
 		
 		
-		GameObject brhj=ObjectPooling.current.GetPooledObject5();
-		if(brhj==null)return;
-		Vector2 posrth=new Vector2(-3,posWood+750);
-		brhj.transform.position=posrth;
-		brhj.SetActive(true);
+		GameObject mamie16=ObjectPooling.current.GetPooledObject5();
+		if(mamie16==null)return;
+		Vector2 posmamie16=new Vector2(-3,posWood+750);
+		mamie16.transform.position=posmamie16;
+		mamie16.SetActive(true);
 
 		
 		
@@ -994,18 +992,18 @@ public partial class GameManager : MonoBehaviour {
 
 
 		
-		GameObject fdr3=ObjectPooling.current.GetPooledObject5();
-		if(fdr3==null)return;
-		Vector2 poshjtg3=new Vector2(-3,posWood+770);
-		fdr3.transform.position=poshjtg3;
-		fdr3.SetActive(true);
+		GameObject mamie17=ObjectPooling.current.GetPooledObject5();
+		if(mamie17==null)return;
+		Vector2 posmamie17=new Vector2(-3,posWood+770);
+		mamie17.transform.position=posmamie17;
+		mamie17.SetActive(true);
 		
 		
-		GameObject brhj4=ObjectPooling.current.GetPooledObject5();
-		if(brhj4==null)return;
-		Vector2 posrth5=new Vector2(3,posWood+770);
-		brhj4.transform.position=posrth5;
-		brhj4.SetActive(true);
+		GameObject mamie18=ObjectPooling.current.GetPooledObject5();
+		if(mamie18==null)return;
+		Vector2 posmamie18=new Vector2(3,posWood+770);
+		mamie18.transform.position=posmamie18;
+		mamie18.SetActive(true);
 
 		
 		
@@ -1193,11 +1191,11 @@ public partial class GameManager : MonoBehaviour {
 		Bomb880.SetActive(true);
 		
 
-		GameObject box4567=ObjectPooling.current.GetPooledObject5();
-		if(box4567==null)return;
-		Vector2 posbox457=new Vector2(3,posWood+890);
-		box4567.transform.position=posbox457;
-		box4567.SetActive(true);
+		GameObject mamie19=ObjectPooling.current.GetPooledObject5();
+		if(mamie19==null)return;
+		Vector2 posmamie19=new Vector2(3,posWood+890);
+		mamie19.transform.position=posmamie19;
+		mamie19.SetActive(true);
 
 			if(Random.Range(1,100)<50)
 		{	
@@ -1258,11 +1256,11 @@ public partial class GameManager : MonoBehaviour {
 		
 		
 		
-		GameObject box456t7=ObjectPooling.current.GetPooledObject5();
-		if(box456t7==null)return;
-		Vector2 posbox456=new Vector2(3,posWood+930);
-		box456t7.transform.position=posbox456;
-		box456t7.SetActive(true);
+		GameObject mamie20=ObjectPooling.current.GetPooledObject5();
+		if(mamie20==null)return;
+		Vector2 posmamie20=new Vector2(3,posWood+930);
+		mamie20.transform.position=posmamie20;
+		mamie20.SetActive(true);
 		
 		// This is the last placement, at posBom_1+950. If every pool lasts, the stretch reaches
 		// roughly 950 units above its bases. The method does not move any of the base fields
