@@ -128,13 +128,13 @@ public partial class GameManager : MonoBehaviour {
       coin2.SetActive(true);
     }
     // THANH GO >< O NGO
-    GameObject woodLeft12 = ObjectPooling.current.GetPooledObject5();
-    if (woodLeft12 == null) { return; }
+    GameObject woodRight12 = ObjectPooling.current.GetPooledObject5();
+    if (woodRight12 == null) { return; }
     // The offset of 120 matches the bomb placed just below at posBom_2 + 120, on the opposite
     // side.
-    Vector2 spawnPosWoodLeft12 = new Vector2(3.0f, posWood + 120);
-    woodLeft12.transform.position = spawnPosWoodLeft12;
-    woodLeft12.SetActive(true);
+    Vector2 spawnPosWoodRight12 = new Vector2(3.0f, posWood + 120);
+    woodRight12.transform.position = spawnPosWoodRight12;
+    woodRight12.SetActive(true);
   //sinh bom o GC
     GameObject bom1 = ObjectPooling.current.GetPooledObject3();
     if (bom1 == null) { return; }
@@ -171,8 +171,8 @@ public partial class GameManager : MonoBehaviour {
     //sinh ngoi sao hai ben
     GameObject boxRight22 = ObjectPooling.current.GetPooledObject2();
     if (boxRight22 == null) { return; }
-    Vector2 spawnPosBoxRight2_ = new Vector2(4.5f, posBox + 150);
-    boxRight22.transform.position = spawnPosBoxRight2_;
+    Vector2 spawnPosBoxRight22 = new Vector2(4.5f, posBox + 150);
+    boxRight22.transform.position = spawnPosBoxRight22;
     boxRight22.SetActive(true);
 
     // This roll passes on 69 of 99 values, so the long column shows up more often than the single
@@ -282,11 +282,11 @@ public partial class GameManager : MonoBehaviour {
       coin.SetActive(true);
     }
 
-    GameObject bomLeft1 = ObjectPooling.current.GetPooledObject4();
-    if (bomLeft1 == null) { return; }
-    Vector2 spawnPosBomLeft1 = new Vector2(1.5f, posBom_1 + 240);
-    bomLeft1.transform.position = spawnPosBomLeft1;
-    bomLeft1.SetActive(true);
+    GameObject bomRight1 = ObjectPooling.current.GetPooledObject4();
+    if (bomRight1 == null) { return; }
+    Vector2 spawnPosBomRight1 = new Vector2(1.5f, posBom_1 + 240);
+    bomRight1.transform.position = spawnPosBomRight1;
+    bomRight1.SetActive(true);
 
     if (Random.Range(1, 100) < 50)
     {
@@ -432,11 +432,11 @@ public partial class GameManager : MonoBehaviour {
     bomRight18.transform.position = spawnPosBomRight18;
     bomRight18.SetActive(true);
 
-    GameObject woodRight17 = ObjectPooling.current.GetPooledObject5();
-    if (woodRight17 == null) { return; }
-    Vector2 spawnPosWoodRight17 = new Vector2(-3.0f, posWood + 380);
-    woodRight17.transform.position = spawnPosWoodRight17;
-    woodRight17.SetActive(true);
+    GameObject woodLeft17 = ObjectPooling.current.GetPooledObject5();
+    if (woodLeft17 == null) { return; }
+    Vector2 spawnPosWoodLeft17 = new Vector2(-3.0f, posWood + 380);
+    woodLeft17.transform.position = spawnPosWoodLeft17;
+    woodLeft17.SetActive(true);
 
     if (Random.Range(1, 100) < 70)
     {
@@ -474,11 +474,11 @@ public partial class GameManager : MonoBehaviour {
     boxLeft15.transform.position = spawnPosBoxLeft15;
     boxLeft15.SetActive(true);
 
-    GameObject boxRight16 = ObjectPooling.current.GetPooledObject2();
-    if (boxRight16 == null) { return; }
-    Vector2 spawnPosBoxRight16 = new Vector2(-1.5f, posBox + 430);
-    boxRight16.transform.position = spawnPosBoxRight16;
-    boxRight16.SetActive(true);
+    GameObject boxLeft16 = ObjectPooling.current.GetPooledObject2();
+    if (boxLeft16 == null) { return; }
+    Vector2 spawnPosBoxLeft16 = new Vector2(-1.5f, posBox + 430);
+    boxLeft16.transform.position = spawnPosBoxLeft16;
+    boxLeft16.SetActive(true);
     if (Random.Range(1, 100) < 70)
     {
       GameObject coin2 = ObjectPooling.current.GetPooledObject();
@@ -512,11 +512,11 @@ public partial class GameManager : MonoBehaviour {
     bomRight17.transform.position = spawnPosBomRight17;
     bomRight17.SetActive(true);
 
-    GameObject woodLeft17 = ObjectPooling.current.GetPooledObject5();
-    if (woodLeft17 == null) { return; }
-    Vector2 spawnPosWoodLeft17 = new Vector2(3.0f, posWood + 490);
-    woodLeft17.transform.position = spawnPosWoodLeft17;
-    woodLeft17.SetActive(true);
+    GameObject woodRight17 = ObjectPooling.current.GetPooledObject5();
+    if (woodRight17 == null) { return; }
+    Vector2 spawnPosWoodRight17 = new Vector2(3.0f, posWood + 490);
+    woodRight17.transform.position = spawnPosWoodRight17;
+    woodRight17.SetActive(true);
 
     if (Random.Range(1, 100) < 70)
     {
@@ -607,19 +607,19 @@ public partial class GameManager : MonoBehaviour {
       coin1.transform.position = spawnPos1;
       coin1.SetActive(true);
     }
-    GameObject woodLeft20 = ObjectPooling.current.GetPooledObject5();
-    if (woodLeft20 == null) { return; }
-    // This pair and the pair at 570 put logs on both sides at the same height. The sides swap at
-    // 550 compared with 570.
-    Vector2 spawnPosWoodLeft20 = new Vector2(3.0f, posWood + 550);
-    woodLeft20.transform.position = spawnPosWoodLeft20;
-    woodLeft20.SetActive(true);
-
     GameObject woodRight20 = ObjectPooling.current.GetPooledObject5();
     if (woodRight20 == null) { return; }
-    Vector2 spawnPosWoodRight20 = new Vector2(-3.0f, posWood + 550);
+    // This pair and the pair at 570 put logs on both sides at the same height. The sides swap at
+    // 550 compared with 570.
+    Vector2 spawnPosWoodRight20 = new Vector2(3.0f, posWood + 550);
     woodRight20.transform.position = spawnPosWoodRight20;
     woodRight20.SetActive(true);
+
+    GameObject woodLeft20 = ObjectPooling.current.GetPooledObject5();
+    if (woodLeft20 == null) { return; }
+    Vector2 spawnPosWoodLeft20 = new Vector2(-3.0f, posWood + 550);
+    woodLeft20.transform.position = spawnPosWoodLeft20;
+    woodLeft20.SetActive(true);
     if (Random.Range(1, 100) < 50)
     {
       // SINH COIN
@@ -673,11 +673,11 @@ public partial class GameManager : MonoBehaviour {
       coin1.SetActive(true);
     }
 
-    GameObject boxLeft25 = ObjectPooling.current.GetPooledObject3();
-    if (boxLeft25 == null) { return; }
-    Vector2 spawnPosBoxLeft25 = new Vector2(-4.5f, posBom_1 + 590);
-    boxLeft25.transform.position = spawnPosBoxLeft25;
-    boxLeft25.SetActive(true);
+    GameObject bomLeft25 = ObjectPooling.current.GetPooledObject3();
+    if (bomLeft25 == null) { return; }
+    Vector2 spawnPosBomLeft25 = new Vector2(-4.5f, posBom_1 + 590);
+    bomLeft25.transform.position = spawnPosBomLeft25;
+    bomLeft25.SetActive(true);
 
     GameObject boxRight25 = ObjectPooling.current.GetPooledObject2();
     if (boxRight25 == null) { return; }
@@ -753,11 +753,11 @@ public partial class GameManager : MonoBehaviour {
     woodLeft27.transform.position = spawnPosWoodLeft27;
     woodLeft27.SetActive(true);
 
-    GameObject bomRigh28 = ObjectPooling.current.GetPooledObject4();
-    if (bomRigh28 == null) { return; }
+    GameObject bomRight28 = ObjectPooling.current.GetPooledObject4();
+    if (bomRight28 == null) { return; }
     Vector2 spawnPosBomRight28 = new Vector2(4.5f, posBom_1 + 630);
-    bomRigh28.transform.position = spawnPosBomRight28;
-    bomRigh28.SetActive(true);
+    bomRight28.transform.position = spawnPosBomRight28;
+    bomRight28.SetActive(true);
     if (Random.Range(1, 100) < 50)
     {
       // SINH COIN
@@ -1008,11 +1008,11 @@ public partial class GameManager : MonoBehaviour {
       coin1.transform.position = spawnPos1;
       coin1.SetActive(true);
     }
-    GameObject boxRight34 = ObjectPooling.current.GetPooledObject5();
-    if (boxRight34 == null) { return; }
-    Vector2 spawnPosBoxRight34 = new Vector2(3.0f, posWood + 820);
-    boxRight34.transform.position = spawnPosBoxRight34;
-    boxRight34.SetActive(true);
+    GameObject woodRight36 = ObjectPooling.current.GetPooledObject5();
+    if (woodRight36 == null) { return; }
+    Vector2 spawnPosWoodRight36 = new Vector2(3.0f, posWood + 820);
+    woodRight36.transform.position = spawnPosWoodRight36;
+    woodRight36.SetActive(true);
     if (Random.Range(1, 100) < 60)
     {
       int randomPosPos823 = Random.Range(0, positionCoin.Length - 2);
@@ -1160,12 +1160,12 @@ public partial class GameManager : MonoBehaviour {
     Vector2 spawnPos43 = new Vector2(positionCoin[Random.Range(0, positionCoin.Length)], posCoin + Random.Range(913, 927));
     coin43.transform.position = spawnPos43;
     coin43.SetActive(true);
-    GameObject bomRight42 = ObjectPooling.current.GetPooledObject3();
-    if (bomRight42 == null) { return; }
+    GameObject bomLeft42 = ObjectPooling.current.GetPooledObject3();
+    if (bomLeft42 == null) { return; }
     // This bomb uses the posBom_2 base in the outer-left lane.
-    Vector2 spawnPosBomRight42 = new Vector2(-4.5f, posBom_2 + 920);
-    bomRight42.transform.position = spawnPosBomRight42;
-    bomRight42.SetActive(true);
+    Vector2 spawnPosBomLeft42 = new Vector2(-4.5f, posBom_2 + 920);
+    bomLeft42.transform.position = spawnPosBomLeft42;
+    bomLeft42.SetActive(true);
 
     GameObject coin46 = ObjectPooling.current.GetPooledObject();
     if (coin46 == null) { return; }
