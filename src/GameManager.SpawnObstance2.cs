@@ -187,13 +187,13 @@ public partial class GameManager : MonoBehaviour
             coin6.SetActive(true);
         }
 
-        GameObject box7 = ObjectPooling.current.GetPooledObject4();
-        if (box7 == null)
+        GameObject boom18 = ObjectPooling.current.GetPooledObject4();
+        if (boom18 == null)
         {
             return;
         }
-        box7.transform.position = new Vector2(1.5f, posBom_1 + 90);
-        box7.SetActive(true);
+        boom18.transform.position = new Vector2(1.5f, posBom_1 + 90);
+        boom18.SetActive(true);
 
         GameObject pow7 = ObjectPooling.current.GetPooledObject5();
         if (pow7 == null)
@@ -271,13 +271,13 @@ public partial class GameManager : MonoBehaviour
             coin11.SetActive(true);
         }
 
-        GameObject box10 = ObjectPooling.current.GetPooledObject3();
-        if (box10 == null)
+        GameObject boom19 = ObjectPooling.current.GetPooledObject3();
+        if (boom19 == null)
         {
             return;
         }
-        box10.transform.position = new Vector2(4.5f, posBom_1 + 190);
-        box10.SetActive(true);
+        boom19.transform.position = new Vector2(4.5f, posBom_1 + 190);
+        boom19.SetActive(true);
 
         if (Random.Range(1, 100) < 70)
         {
@@ -290,13 +290,13 @@ public partial class GameManager : MonoBehaviour
             coin12.SetActive(true);
         }
 
-        GameObject box11 = ObjectPooling.current.GetPooledObject3();
-        if (box11 == null)
+        GameObject boom20 = ObjectPooling.current.GetPooledObject3();
+        if (boom20 == null)
         {
             return;
         }
-        box11.transform.position = new Vector2(4.5f, posBom_1 + 210);
-        box11.SetActive(true);
+        boom20.transform.position = new Vector2(4.5f, posBom_1 + 210);
+        boom20.SetActive(true);
 
         GameObject pow8 = ObjectPooling.current.GetPooledObject5();
         if (pow8 == null)
@@ -566,13 +566,13 @@ public partial class GameManager : MonoBehaviour
         pow17.transform.position = new Vector2(-3f, posWood + 360);
         pow17.SetActive(true);
 
-        GameObject box13 = ObjectPooling.current.GetPooledObject4();
-        if (box13 == null)
+        GameObject boom21 = ObjectPooling.current.GetPooledObject4();
+        if (boom21 == null)
         {
             return;
         }
-        box13.transform.position = new Vector2(4.5f, posBom_1 + 360);
-        box13.SetActive(true);
+        boom21.transform.position = new Vector2(4.5f, posBom_1 + 360);
+        boom21.SetActive(true);
 
         if (Random.Range(1, 100) < 50)
         {
@@ -634,21 +634,21 @@ public partial class GameManager : MonoBehaviour
             coin30.SetActive(true);
         }
 
-        GameObject box16 = ObjectPooling.current.GetPooledObject3();
-        if (box16 == null)
+        GameObject boom22 = ObjectPooling.current.GetPooledObject3();
+        if (boom22 == null)
         {
             return;
         }
-        box16.transform.position = new Vector2(4.5f, posBom_1 + 400);
-        box16.SetActive(true);
+        boom22.transform.position = new Vector2(4.5f, posBom_1 + 400);
+        boom22.SetActive(true);
 
-        GameObject box18 = ObjectPooling.current.GetPooledObject3();
-        if (box18 == null)
+        GameObject boom23 = ObjectPooling.current.GetPooledObject3();
+        if (boom23 == null)
         {
             return;
         }
-        box18.transform.position = new Vector2(-4.5f, posBom_1 + 410);
-        box18.SetActive(true);
+        boom23.transform.position = new Vector2(-4.5f, posBom_1 + 410);
+        boom23.SetActive(true);
 
         GameObject pow18 = ObjectPooling.current.GetPooledObject5();
         if (pow18 == null)
@@ -781,13 +781,13 @@ public partial class GameManager : MonoBehaviour
         coin37.transform.position = new Vector2(positionCoin[Random.Range(0, positionCoin.Length)], posCoin + Random.Range(501, 508));
         coin37.SetActive(true);
 
-        GameObject box21 = ObjectPooling.current.GetPooledObject4();
-        if (box21 == null)
+        GameObject boom24 = ObjectPooling.current.GetPooledObject4();
+        if (boom24 == null)
         {
             return;
         }
-        box21.transform.position = new Vector2(4.5f, posBom_1 + 510);
-        box21.SetActive(true);
+        boom24.transform.position = new Vector2(4.5f, posBom_1 + 510);
+        boom24.SetActive(true);
 
         GameObject box22 = ObjectPooling.current.GetPooledObject2();
         if (box22 == null)
@@ -969,26 +969,25 @@ public partial class GameManager : MonoBehaviour
         coin51.transform.position = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + colpos + 15);
         coin51.SetActive(true);
 
-        // A 64 in 99 chance. Both objects come from GetPooledObject(), the same pool as the coins
-        // around them, so they use up that pool too. They land on the left pair of coin lanes at
-        // offsets 592..604 and 606..616, so the two never share a height.
+        // A 64 in 99 chance of two coins on the left pair of coin lanes at offsets 592..604 and
+        // 606..616, so the two never share a height.
         if (Random.Range(1, 100) < 65)
         {
-            GameObject boom15 = ObjectPooling.current.GetPooledObject();
-            if (boom15 == null)
+            GameObject coin73 = ObjectPooling.current.GetPooledObject();
+            if (coin73 == null)
             {
                 return;
             }
-            boom15.transform.position = new Vector2(positionCoin[Random.Range(0, positionCoin.Length - 2)], posCoin + Random.Range(592, 605));
-            boom15.SetActive(true);
+            coin73.transform.position = new Vector2(positionCoin[Random.Range(0, positionCoin.Length - 2)], posCoin + Random.Range(592, 605));
+            coin73.SetActive(true);
 
-            GameObject boom16 = ObjectPooling.current.GetPooledObject();
-            if (boom16 == null)
+            GameObject coin74 = ObjectPooling.current.GetPooledObject();
+            if (coin74 == null)
             {
                 return;
             }
-            boom16.transform.position = new Vector2(positionCoin[Random.Range(0, positionCoin.Length - 2)], posCoin + Random.Range(606, 617));
-            boom16.SetActive(true);
+            coin74.transform.position = new Vector2(positionCoin[Random.Range(0, positionCoin.Length - 2)], posCoin + Random.Range(606, 617));
+            coin74.SetActive(true);
         }
 
         GameObject box23 = ObjectPooling.current.GetPooledObject2();
@@ -1007,13 +1006,13 @@ public partial class GameManager : MonoBehaviour
         box24.transform.position = new Vector2(-1.5f, posBox + 630);
         box24.SetActive(true);
 
-        GameObject box25 = ObjectPooling.current.GetPooledObject4();
-        if (box25 == null)
+        GameObject boom25 = ObjectPooling.current.GetPooledObject4();
+        if (boom25 == null)
         {
             return;
         }
-        box25.transform.position = new Vector2(4.5f, posBom_1 + 640);
-        box25.SetActive(true);
+        boom25.transform.position = new Vector2(4.5f, posBom_1 + 640);
+        boom25.SetActive(true);
 
         // Always placed, in any of the four lanes, at an offset of 643..656.
         GameObject coin52 = ObjectPooling.current.GetPooledObject();
@@ -1024,13 +1023,13 @@ public partial class GameManager : MonoBehaviour
         coin52.transform.position = new Vector2(positionCoin[Random.Range(0, positionCoin.Length)], posCoin + Random.Range(643, 657));
         coin52.SetActive(true);
 
-        GameObject box26 = ObjectPooling.current.GetPooledObject3();
-        if (box26 == null)
+        GameObject boom26 = ObjectPooling.current.GetPooledObject3();
+        if (boom26 == null)
         {
             return;
         }
-        box26.transform.position = new Vector2(-4.5f, posBom_2 + 650);
-        box26.SetActive(true);
+        boom26.transform.position = new Vector2(-4.5f, posBom_2 + 650);
+        boom26.SetActive(true);
 
         GameObject coin53 = ObjectPooling.current.GetPooledObject();
         if (coin53 == null)
@@ -1094,13 +1093,13 @@ public partial class GameManager : MonoBehaviour
             coin57.SetActive(true);
         }
 
-        GameObject box27 = ObjectPooling.current.GetPooledObject4();
-        if (box27 == null)
+        GameObject boom27 = ObjectPooling.current.GetPooledObject4();
+        if (boom27 == null)
         {
             return;
         }
-        box27.transform.position = new Vector2(-1.5f, posBom_1 + 710);
-        box27.SetActive(true);
+        boom27.transform.position = new Vector2(-1.5f, posBom_1 + 710);
+        boom27.SetActive(true);
 
         GameObject box28 = ObjectPooling.current.GetPooledObject2();
         if (box28 == null)
@@ -1329,13 +1328,13 @@ public partial class GameManager : MonoBehaviour
             coin71.SetActive(true);
         }
 
-        GameObject box33 = ObjectPooling.current.GetPooledObject4();
-        if (box33 == null)
+        GameObject boom28 = ObjectPooling.current.GetPooledObject4();
+        if (boom28 == null)
         {
             return;
         }
-        box33.transform.position = new Vector2(1.5f, posBom_1 + 920);
-        box33.SetActive(true);
+        boom28.transform.position = new Vector2(1.5f, posBom_1 + 920);
+        boom28.SetActive(true);
 
         if (Random.Range(1, 100) < 50)
         {
