@@ -483,29 +483,29 @@ public partial class GameManager : MonoBehaviour {
 		// 375, 380 and 385. Each coin draws its own lane from the right pair, so the stack can
 		// zigzag between x 1.5 and x 4. These four have no chance test and are always placed while
 		// coins remain.
-		int num_5 = Random.Range(362, 383);
+		int salto_5 = Random.Range(362, 383);
 
 		GameObject coin41 = ObjectPooling.current.GetPooledObject();
 		if (coin41 == null) return;
-		Vector2 posicoin41 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + num_5);
+		Vector2 posicoin41 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + salto_5);
 		coin41.transform.position = posicoin41;
 		coin41.SetActive(true);
 
 		GameObject coin42 = ObjectPooling.current.GetPooledObject();
 		if (coin42 == null) return;
-		Vector2 posicoin42 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + num_5 + 5);
+		Vector2 posicoin42 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + salto_5 + 5);
 		coin42.transform.position = posicoin42;
 		coin42.SetActive(true);
 
 		GameObject coin43 = ObjectPooling.current.GetPooledObject();
 		if (coin43 == null) return;
-		Vector2 posicoin43 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + num_5 + 10);
+		Vector2 posicoin43 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + salto_5 + 10);
 		coin43.transform.position = posicoin43;
 		coin43.SetActive(true);
 
 		GameObject coin44 = ObjectPooling.current.GetPooledObject();
 		if (coin44 == null) return;
-		Vector2 posicoin44 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + num_5 + 15);
+		Vector2 posicoin44 = new Vector2(positionCoin[Random.Range(2, positionCoin.Length)], posCoin + salto_5 + 15);
 		coin44.transform.position = posicoin44;
 		coin44.SetActive(true);
 
